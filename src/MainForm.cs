@@ -140,7 +140,7 @@ namespace PDFToolkit
                     {
                         // The password is turned into bytes with ISO-8859-1, the encoding
                         // iTextSharp expects for PDF passwords.
-                        PdfReader reader = new PdfReader(files[i], DocWriter.GetISOBytes(dialog.OwnerPassword));
+                        PdfReader reader = new PdfReader(files[i], DocWriter.GetIsoBytes(dialog.OwnerPassword));
                         string output = this.GetOutputFileName(files[i], dialog.OutputFileName, 0);
                         PdfStamper stamper = new PdfStamper(reader, new System.IO.FileStream(output, System.IO.FileMode.Create));
                         stamper.Close();
