@@ -101,7 +101,8 @@ namespace PDFToolkit
                         string output = this.GetOutputFileName(files[i], dialog.OutputFileName, 0);
                         // A nonzero EncryptionType selects iTextSharp's 128-bit strength; zero
                         // selects 40-bit.
-                        PdfEncryptor.Encrypt(reader, new System.IO.FileStream(output, System.IO.FileMode.Create), dialog.EncryptionType == 0 ? false : true, dialog.UserPassword, dialog.OwnerPassword, dialog.Permission);
+                        using System.IO.FileStream stream = new System.IO.FileStream(output, System.IO.FileMode.Create);
+                        PdfEncryptor.Encrypt(reader, stream, dialog.EncryptionType == 0 ? false : true, dialog.UserPassword, dialog.OwnerPassword, dialog.Permission);
                         // Integer percentage. With 3 files this reports 33, 66 and then 100.
                         form.SetProgress((i + 1) * 100 / files.Length);
                     }
@@ -142,7 +143,8 @@ namespace PDFToolkit
                         // iTextSharp expects for PDF passwords.
                         PdfReader reader = new PdfReader(files[i], DocWriter.GetIsoBytes(dialog.OwnerPassword));
                         string output = this.GetOutputFileName(files[i], dialog.OutputFileName, 0);
-                        PdfStamper stamper = new PdfStamper(reader, new System.IO.FileStream(output, System.IO.FileMode.Create));
+                        using System.IO.FileStream stream = new System.IO.FileStream(output, System.IO.FileMode.Create);
+                        PdfStamper stamper = new PdfStamper(reader, stream);
                         stamper.Close();
 
                         form.SetProgress((i + 1) * 100 / files.Length);
@@ -191,7 +193,8 @@ namespace PDFToolkit
             // The first page's size is only the starting size, because each page below sets its
             // own size before NewPage.
             Document document = new Document(reader.GetPageSizeWithRotation(1));
-            PdfWriter writer = PdfWriter.GetInstance(document, new System.IO.FileStream(output, System.IO.FileMode.Create));
+            using System.IO.FileStream stream = new System.IO.FileStream(output, System.IO.FileMode.Create);
+            PdfWriter writer = PdfWriter.GetInstance(document, stream);
             document.Open();
             PdfContentByte cb = writer.DirectContent;
             PdfImportedPage page;
@@ -244,9 +247,15 @@ namespace PDFToolkit
                     }
                 }
             }
-            // The document is closed only when at least one page was written.
+            // The document is closed only when at least one page was written; otherwise the
+            // output holds no page and is removed.
             if (pagesCount > 0)
                 document.Close();
+            else
+            {
+                stream.Close();
+                System.IO.File.Delete(output);
+            }
         }
 
         /// <summary>
@@ -332,6 +341,7 @@ namespace PDFToolkit
                 if (this.saveFileDialog1.ShowDialog() != DialogResult.OK)
                     return;
 
+                System.IO.FileStream stream = null;
                 try
                 {
                     form.SetProgress(0);
@@ -342,7 +352,8 @@ namespace PDFToolkit
                     int n = reader.NumberOfPages;
                     Trace.WriteLine("There are " + n + " pages in the original file: " + files[fileIndex]);
                     Document document = new Document(reader.GetPageSizeWithRotation(1));
-                    PdfWriter writer = PdfWriter.GetInstance(document, new System.IO.FileStream(this.saveFileDialog1.FileName, System.IO.FileMode.Create));
+                    stream = new System.IO.FileStream(this.saveFileDialog1.FileName, System.IO.FileMode.Create);
+                    PdfWriter writer = PdfWriter.GetInstance(document, stream);
                     document.Open();
                     PdfContentByte cb = writer.DirectContent;
                     PdfImportedPage page;
@@ -381,10 +392,17 @@ namespace PDFToolkit
                         form.SetProgress(fileIndex * 100 / files.Length);
                     }
                     document.Close();
+                    stream.Close();
                     form.SetProgress(100);
                 }
                 catch (Exception ex)
                 {
+                    // A merge that fails after the output was created leaves no partial file.
+                    if (stream != null)
+                    {
+                        stream.Close();
+                        System.IO.File.Delete(this.saveFileDialog1.FileName);
+                    }
                     MessageBox.Show(ex.Message);
                     Trace.WriteLine(ex.Message);
                     Trace.WriteLine(ex.StackTrace);
