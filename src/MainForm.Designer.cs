@@ -33,7 +33,7 @@ namespace PDFToolkit
             this.mergeButton = new System.Windows.Forms.Button();
             this.splitButton = new System.Windows.Forms.Button();
             this.encryptButton = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.decryptButton = new System.Windows.Forms.Button();
             this.buyButton = new System.Windows.Forms.Button();
             this.aboutButton = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -79,18 +79,18 @@ namespace PDFToolkit
             this.encryptButton.UseVisualStyleBackColor = true;
             this.encryptButton.Click += new System.EventHandler(this.encryptButton_Click);
             // 
-            // button1
+            // decryptButton
             // 
-            this.button1.Image = global::PDFToolkit.Properties.Resources.rput3260_dll_I00a2_0409;
-            this.button1.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.button1.Location = new System.Drawing.Point(229, 77);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(136, 41);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "Decrypt PDF";
-            this.toolTip1.SetToolTip(this.button1, "Decrypt a list of pdf files");
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.decryptButton.Image = global::PDFToolkit.Properties.Resources.rput3260_dll_I00a2_0409;
+            this.decryptButton.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.decryptButton.Location = new System.Drawing.Point(229, 77);
+            this.decryptButton.Name = "decryptButton";
+            this.decryptButton.Size = new System.Drawing.Size(136, 41);
+            this.decryptButton.TabIndex = 3;
+            this.decryptButton.Text = "Decrypt PDF";
+            this.toolTip1.SetToolTip(this.decryptButton, "Decrypt a list of pdf files");
+            this.decryptButton.UseVisualStyleBackColor = true;
+            this.decryptButton.Click += new System.EventHandler(this.decryptButton_Click);
             // 
             // buyButton
             // 
@@ -125,7 +125,7 @@ namespace PDFToolkit
             this.ClientSize = new System.Drawing.Size(402, 198);
             this.Controls.Add(this.aboutButton);
             this.Controls.Add(this.buyButton);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.decryptButton);
             this.Controls.Add(this.encryptButton);
             this.Controls.Add(this.splitButton);
             this.Controls.Add(this.mergeButton);
@@ -144,7 +144,7 @@ namespace PDFToolkit
         private System.Windows.Forms.Button mergeButton;
         private System.Windows.Forms.Button splitButton;
         private System.Windows.Forms.Button encryptButton;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button decryptButton;
         private System.Windows.Forms.Button buyButton;
         private System.Windows.Forms.Button aboutButton;
         private System.Windows.Forms.ToolTip toolTip1;

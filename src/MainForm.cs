@@ -58,7 +58,7 @@ namespace PDFToolkit
             form.ShowDialog();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void decryptButton_Click(object sender, EventArgs e)
         {
             PDFFileListForm form = new PDFFileListForm();
             form.ActionName = "Decrypt";

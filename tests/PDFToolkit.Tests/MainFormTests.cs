@@ -123,11 +123,11 @@ namespace PDFToolkit.Tests
             string input = Path.Combine(dir, "in.pdf"), output = Path.Combine(dir, "in-decrypt.pdf");
             PdfEncryptor.Encrypt(new PdfReader(MakePdf("plain.pdf", 2, 200)), new FileStream(input, FileMode.Create), true, "user", "owner", 0);
             bool errorShown = false;
-            RunJob("button1", new[] { input }, Decrypt("wrong"), f => { errorShown = true; f.Close(); });
+            RunJob("decryptButton", new[] { input }, Decrypt("wrong"), f => { errorShown = true; f.Close(); });
             Assert.True(errorShown);
             Assert.False(File.Exists(output));
 
-            RunJob("button1", new[] { input }, Decrypt("owner"));
+            RunJob("decryptButton", new[] { input }, Decrypt("owner"));
             Assert.Equal(2, Widths(output).Length);
         }
 
@@ -144,7 +144,7 @@ namespace PDFToolkit.Tests
         public void CancelWritesNothingAndKeepsTheSettings()
         {
             string input = MakePdf("in.pdf", 1, 200);
-            foreach (var (button, field) in new[] { ("splitButton", "_outputFileName"), ("encryptButton", "_encryptFileName"), ("button1", "_decryptFileName") })
+            foreach (var (button, field) in new[] { ("splitButton", "_outputFileName"), ("encryptButton", "_encryptFileName"), ("decryptButton", "_decryptFileName") })
             {
                 string before = Field<string>(main, field);
                 RunJob(button, new[] { input }, f =>
