@@ -102,7 +102,7 @@ namespace PDFToolkit
                         // A nonzero EncryptionType selects iTextSharp's 128-bit strength; zero
                         // selects 40-bit.
                         using System.IO.FileStream stream = new System.IO.FileStream(output, System.IO.FileMode.Create);
-                        PdfEncryptor.Encrypt(reader, stream, dialog.EncryptionType == 0 ? false : true, dialog.UserPassword, dialog.OwnerPassword, dialog.Permission);
+                        PdfEncryptor.Encrypt(reader, stream, dialog.EncryptionType != 0, dialog.UserPassword, dialog.OwnerPassword, dialog.Permission);
                         // Integer percentage. With 3 files this reports 33, 66 and then 100.
                         form.SetProgress((i + 1) * 100 / files.Length);
                     }
